@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using Zeion.Entities;
+
+namespace Evlatia.Entities
+{
+    /// <summary>
+    /// List of related documents, one per remaining reader row.
+    /// </summary>
+    public class ComprobanteSProveedorrelacionados : List<ComprobanteProveedorrelacionados>, IEntityList
+	{
+		public ComprobanteSProveedorrelacionados()
+		{
+		}
+
+		public ComprobanteSProveedorrelacionados(int capacity)
+			: base(capacity)
+		{
+		}
+
+		public ComprobanteSProveedorrelacionados(IEnumerable<ComprobanteProveedorrelacionados> list)
+			: base(list)
+		{
+		}
+
+		public ComprobanteSProveedorrelacionados(IDataReader reader)
+		{
+			this.Extract( reader );
+		}
+
+		/// <summary>
+		/// Obtiene todas las entidades a partir del data reader especificado
+		/// </summary>
+		/// <param name="reader">Referencia a un data reader del cual se obtendrán las entidades</param>
+		public void Extract(IDataReader reader)
+		{
+			Debug.Assert( reader != null, "El data reader especificado debe ser diferente de nulo." );
+			Debug.Assert( !reader.IsClosed, "No es posible leer datos a partir de ldata reader especificado." );
+      
+			// Consumes the reader to its end. An empty result leaves the list empty.
+			while ( reader.Read() )
+			{
+				this.Add( new ComprobanteProveedorrelacionados( reader ) );
+			}
+		}
+	}
+}
