@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using Telnotra.Entities;
+using Zeion.Entities;
 
 namespace Evlatia.Entities {
     /// <summary>

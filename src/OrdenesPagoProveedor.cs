@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
-using Telnotra.Entities;
+using Zeion.Entities;
 
 namespace Evlatia.Entities {
     /// <summary>

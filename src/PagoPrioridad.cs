@@ -1,5 +1,5 @@
 using System.Data;
-using Telnotra.Entities;
+using Zeion.Entities;
 
 namespace Evlatia.Entities {
     /// <summary>

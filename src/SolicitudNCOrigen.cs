@@ -9,19 +9,24 @@ namespace Evlatia.Entities
     public enum SolicitudNCOrigen
     {
         /// <summary>
+        /// Representa todos los orígenes de una solicitud de nota de crédito (TODOS).
+        /// </summary>
+        TODOS = 0,
+
+        /// <summary>
         /// Representa el origen de una solicitud de nota de crédito (COMPRAS).
         /// </summary>
-        COMPRAS = 0,
+        COMPRAS = 1,
 
         /// <summary>
         /// Representa el origen de una solicitud de nota de crédito (SERVICIOS).
         /// </summary>
-        SERVICIOS = 1,
+        SERVICIOS = 2,
 
         /// <summary>
         /// Representa el origen de una solicitud de nota de crédito (OTROS).
         /// </summary>
-        OTROS = 2
+        OTROS = 3
     }
 
     /// <summary>
@@ -47,8 +52,8 @@ namespace Evlatia.Entities
                 case SolicitudNCOrigen.OTROS:
                     return "O";
                 default:
-                    // Returns "0" for a value outside the enum; FromString reads that back as
-                    // SERVICIOS.
+                    // Returns "0" for TODOS or a value outside the enum; FromString reads that
+                    // back as SERVICIOS.
                     return "0";
             }
         }

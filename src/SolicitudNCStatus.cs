@@ -10,19 +10,24 @@ namespace Evlatia.Entities
     public enum SolicitudNCStatus
     {
         /// <summary>
+        /// Representa todos los status de una solicitud de nota de crédito (TODOS).
+        /// </summary>
+        TODOS = 0,
+
+        /// <summary>
         /// Representa el status de una solicitud de nota de crédito (PENDIENTE).
         /// </summary>
-        PENDIENTE = 0,
+        PENDIENTE = 1,
 
         /// <summary>
         /// Representa el status de una solicitud de nota de crédito (APLICADO).
         /// </summary>
-        APLICADO = 1,
+        APLICADO = 2,
 
         /// <summary>
         /// Representa el status de una solicitud de nota de crédito (CANCELADO).
         /// </summary>
-        CANCELADO = 2
+        CANCELADO = 3
     }
 
     /// <summary>
@@ -48,8 +53,8 @@ namespace Evlatia.Entities
                 case SolicitudNCStatus.CANCELADO:
                     return "C";
                 default:
-                    // Returns "0" for a value outside the enum; FromString reads that back as
-                    // PENDIENTE.
+                    // Returns "0" for TODOS or a value outside the enum; FromString reads that
+                    // back as PENDIENTE.
                     return "0";
             }
         }
