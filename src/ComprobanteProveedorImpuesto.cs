@@ -20,8 +20,6 @@ namespace Evlatia.Entities
 
 		public ComprobanteProveedorImpuesto()
 		{
-			// Only the parameterless constructor sets status. Extract leaves it untouched, so a
-			// loaded instance keeps the enum's default value.
 			this._status = Status.SinDefinir;
 		}
 
@@ -68,6 +66,7 @@ namespace Evlatia.Entities
 			base.Extract( reader );
 
 			this._idComprobanteProveedor = Entity.GetUInt( reader, "IdFactura", 0 );
+			this._status = StatusHelper.FromReader( reader, "CveStatus", "A" );
 			this._totalImpuestosRetenidos = Entity.GetDecimal( reader, "TotalImpuestosRetenidos", decimal.Zero );
 			this._totalImpuestosTrasladados = Entity.GetDecimal( reader, "TotalImpuestosTrasladados", decimal.Zero );
 		}

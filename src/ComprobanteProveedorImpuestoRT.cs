@@ -68,12 +68,10 @@ namespace Evlatia.Entities
 			set { this._importe = value; }
 		}
 
-		/// <summary>
-		/// Unlike the sibling classes, this does not call base.Extract, so the inherited fields
-		/// keep their defaults after a load.
-		/// </summary>
 		public override void Extract(IDataReader reader)
 		{
+			base.Extract( reader );
+
 			// The parent key is read from "IdFacturaImpuestos".
 			this._idComprobanteProveedorImpuesto = Entity.GetUInt( reader, "IdFacturaImpuestos", 0 );
     		// "T" and "A" are the codes assumed for null type and status.

@@ -126,10 +126,7 @@ namespace Evlatia.Entities
 
 		public int CompareTo(Proveedor otro)
 		{
-			if (String.Equals(RFC, otro.RFC, StringComparison.OrdinalIgnoreCase))
-				return 1;
-			
-			return 0;
+			return String.Compare(RFC, otro.RFC, StringComparison.OrdinalIgnoreCase);
 		}
 
 		#endregion

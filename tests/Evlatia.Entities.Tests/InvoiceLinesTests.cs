@@ -42,5 +42,26 @@ namespace Evlatia.Entities.Tests
 			Assert.Equal(TipoImpuesto.RETENIDOS, impuestosRT[0].Tipo);
 			Assert.Equal(50.00m, impuestosRT[1].Importe);
 		}
+
+		[Fact]
+		public void ATaxEntryKeepsItsOwnId()
+		{
+			ComprobanteProveedorImpuestosRT impuestosRT = new ComprobanteProveedorImpuestosRT(Reader("Id IdFacturaImpuestos", Row(9u, 4u)));
+
+			Assert.Equal(9u, impuestosRT[0].Id);
+		}
+
+		[Fact]
+		public void InvoiceTaxesReadTheirStatus()
+		{
+			ComprobanteProveedorImpuestos impuestos = new ComprobanteProveedorImpuestos(Reader("IdFactura CveStatus",
+				Row(5u, "A"),
+				Row(5u, "C"),
+				Row(5u, Null)));
+
+			Assert.Equal(Status.ACTIVO, impuestos[0].Status);
+			Assert.Equal(Status.SinDefinir, impuestos[1].Status);
+			Assert.Equal(Status.ACTIVO, impuestos[2].Status);
+		}
 	}
 }

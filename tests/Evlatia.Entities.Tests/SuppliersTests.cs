@@ -40,5 +40,23 @@ namespace Evlatia.Entities.Tests
 			Assert.False(comparer.Equals(upper, new Proveedor { RFC = "BCD020202XY2" }));
 			Assert.Single(new List<Proveedor> { upper, lower }.Distinct(comparer));
 		}
+
+		[Fact]
+		public void CompareToOrdersSuppliersByRfc()
+		{
+			Proveedor proveedor = new Proveedor { RFC = "BCD020202XY2" };
+			List<Proveedor> proveedores = new List<Proveedor>
+			{
+				proveedor,
+				new Proveedor { RFC = "CDE030303ZZ3" },
+				new Proveedor { RFC = "ADN010101AB1" }
+			};
+
+			proveedores.Sort();
+
+			Assert.Equal(0, proveedor.CompareTo(proveedor));
+			Assert.Equal(0, proveedor.CompareTo(new Proveedor { RFC = "bcd020202xy2" }));
+			Assert.Equal(new[] { "ADN010101AB1", "BCD020202XY2", "CDE030303ZZ3" }, proveedores.Select(p => p.RFC));
+		}
 	}
 }
