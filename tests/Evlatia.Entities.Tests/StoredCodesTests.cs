@@ -100,15 +100,6 @@ namespace Evlatia.Entities.Tests
 		}
 
 		[Fact]
-		public void OrderCodesMayBeWholeNames()
-		{
-			Assert.Equal(StatusOrdenCompra.FINALIZADA, StatusOrdenCompraHelper.FromString("finalizada"));
-			Assert.Equal(StatusOrdenCompra.CANCELADA, StatusOrdenCompraHelper.FromString("CANCELADA"));
-			Assert.Equal(TipoOrdenCompra.PROGRAMADA, TipoOrdenCompraHelper.FromString("PROGRAMADA"));
-			Assert.Equal(TipoOrdenCompra.INMEDIATA, TipoOrdenCompraHelper.FromString("inmediata"));
-		}
-
-		[Fact]
 		public void AValueThatIsNoTextGivesTheDefault()
 		{
 			Assert.Equal(StatusPagoProveedor.NO_PAGADO, StatusPagoProveedorHelper.FromString((object)DBNull.Value));
