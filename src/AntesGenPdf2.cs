@@ -255,9 +255,7 @@ namespace Evlatia.Entities
             _sumImporPagos= GetDecimal(reader, "SumImporPagos", decimal.Zero);
             _idcompras = GetInt(reader, "IdCompras", 0);
             _estatusSoli = GetString(reader, "EstatusSoli", "");
-            // Reads the same "ImporteSolicitud" column as ImporteSolicitud, so both properties
-            // hold equal values right after extraction.
-            _importeFullSolicitudNc = GetDecimal(reader, "ImporteSolicitud", decimal.Zero);
+            _importeFullSolicitudNc = GetDecimal(reader, "ImporteFullSolicitudNc", decimal.Zero);
             _emails = GetString(reader, "Emails", "");
             _idProveedor = GetInt(reader, "IdProveedor", 0);
             _contacto = GetString(reader, "Contacto", "");

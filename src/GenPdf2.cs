@@ -211,10 +211,7 @@ namespace Evlatia.Entities {
             _sumImporPagos = GetDecimal(reader, "SumImporPagos", decimal.Zero);
             _idcompras = GetInt(reader, "IdCompras", 0);
             _estatusSoli = GetString(reader, "EstatusSoli", "");
-            // This reads the same ImporteSolicitud column as _importeSolicitud, so both properties
-            // hold the same value for any row read here. Setting one later does not change the
-            // other.
-            _importeFullSolicitudNc = GetDecimal(reader, "ImporteSolicitud", decimal.Zero);
+            _importeFullSolicitudNc = GetDecimal(reader, "ImporteFullSolicitudNc", decimal.Zero);
             _emails = GetString(reader, "Emails", "");
         }
     }

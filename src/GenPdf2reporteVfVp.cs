@@ -205,9 +205,7 @@ namespace Evlatia.Entities {
             _sumImporPagos = GetDecimal(reader, "SumImporPagos", decimal.Zero);
             _idcompras = GetInt(reader, "IdCompras", 0);
             _estatusSoli = GetString(reader, "EstatusSoli", "");
-            // Shares the ImporteSolicitud column with _importeSolicitud, so both start equal for
-            // every row read here.
-            _importeFullSolicitudNc = GetDecimal(reader, "ImporteSolicitud", decimal.Zero);
+            _importeFullSolicitudNc = GetDecimal(reader, "ImporteFullSolicitudNc", decimal.Zero);
             _observacionesTrue = GetString(reader, "ObservacionesTrue", "");
         }
     }

@@ -251,7 +251,7 @@ namespace Evlatia.Entities
       _sumImporPagos = GetDecimal(reader, "SumImporPagos");
       _idcompras = GetInt(reader, "IdCompras");
       _estatusSoli = GetString(reader, "EstatusSoli");
-      _importeFullSolicitudNc = GetDecimal(reader, "ImporteSolicitud");
+      _importeFullSolicitudNc = GetDecimal(reader, "ImporteFullSolicitudNc");
       _observacionesTrue = GetString(reader, "ObservacionesTrue");
       _devolucion = GetDecimal(reader, "Devolucion");
       _bonificacion = GetDecimal(reader, "Bonificacion");
