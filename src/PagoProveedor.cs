@@ -169,7 +169,6 @@ namespace Evlatia.Entities
       // enums by their helpers, not from columns named Tipo or Status.
       _tipo = TipoPagoProveedorHelper.FromReader(reader, "CveTipo", "C");
       _status = StatusPagoProveedorHelper.FromReader(reader, "CveStatus", "N");
-      _refere = GetString(reader, "refere");
     }
   }
 	/// <summary>
