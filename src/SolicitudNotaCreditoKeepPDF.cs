@@ -18,10 +18,6 @@ namespace Evlatia.Entities
         private uint _idOrigen;
         private uint _idOrden;
         private string _factura;
-        /// <summary>
-        /// _ffactura is not read by Extract and is not exposed by any property.
-        /// </summary>
-        private string _ffactura;
         private string _serie;
         private string _folio;
         private uint _idcomprobante;
